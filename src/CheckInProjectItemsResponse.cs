@@ -1,0 +1,29 @@
+using System;
+using System.Collections.Generic;
+using Autodesk.JsonApi.Model;
+using Newtonsoft.Json;
+
+namespace Autodesk.Plant.Common.Entities
+{
+    [JsonApiResource("plant-files")]
+    public class CheckInProjectItemsResponse
+    {
+        [JsonApiId]
+        public string PlantProjectId { get; set; }
+
+        // Host project Id. 
+        [JsonProperty("host-project-id", Required = Required.Always)]
+        public string HostProjectId { get; set; }
+
+        // acm-namespace, bucket, and storage key will be required to access 
+        // the storage to download the model. 
+        [JsonProperty("acm-namespace", Required = Required.Always)]
+        public string AcmNamespace { get; set; } = String.Empty;
+
+        [JsonProperty("bucket", Required = Required.Always)]
+        public string BucketKey { get; set; } = String.Empty;
+
+        [JsonProperty("files", Required = Required.Always)]
+        public List<ProjectFileDetail> Files { get; set; } = new List<ProjectFileDetail>();
+    }
+}
