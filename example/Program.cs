@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Security.Cryptography;
 using Autodesk.Plant.Common.Entities;
 using Autodesk.Plant.Common.Security;
@@ -35,8 +36,9 @@ namespace Autodesk.Plant.Common.Example
                 return 1;
             }
 
-            Type contract = typeof(ProjectTree).Assembly.GetType("Autodesk.Plant.Common.Entities." + args[0])
-                ?? typeof(ProjectTree).Assembly.GetType("Autodesk.Plant.Common.Entities.Iso." + args[0]);
+            Assembly library = typeof(ProjectTree).Assembly;
+            Type contract = library.GetType("Autodesk.Plant.Common.Entities." + args[0])
+                ?? library.GetType("Autodesk.Plant.Common.Entities.Iso." + args[0]);
             if (contract == null)
             {
                 Console.Error.WriteLine(args[0] + " is no contract class");
