@@ -60,7 +60,13 @@ namespace Autodesk.Plant.Common.Security
                         {
                             using (StreamReader reader = new StreamReader(cryptoStream))
                             {
-                                return reader.ReadLine();
+                                string text = reader.ReadToEnd();
+                                if (text.EndsWith('\n'))
+                                {
+                                    text = text.Remove(text.Length - (text.EndsWith("\r\n", StringComparison.Ordinal) ? 2 : 1));
+                                }
+
+                                return text;
                             }
                         }
                     }
