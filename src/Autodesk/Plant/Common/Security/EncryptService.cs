@@ -11,14 +11,14 @@ namespace Autodesk.Plant.Common.Security
         private byte[] KeyByte;
         public EncryptService(string key)
         {
-            StringBuilder iv = new StringBuilder("KEY_PLACEHOLDER_24_CHARS");
+            StringBuilder paddedKey = new StringBuilder("KEY_PLACEHOLDER_24_CHARS");
             this.Vector = Encoding.ASCII.GetBytes("IV_PLACE");
-            int length = Math.Min(key.Length,iv.Length);
+            int length = Math.Min(key.Length,paddedKey.Length);
             for (int i = 0; i < length; i++)
             {
-                iv[i] = key[i];
+                paddedKey[i] = key[i];
             }
-            this.KeyByte = Encoding.ASCII.GetBytes(iv.ToString());
+            this.KeyByte = Encoding.ASCII.GetBytes(paddedKey.ToString());
         }
 
         public string Encrypt(string stringToEncrypt)
